@@ -22,9 +22,9 @@ public class Wish {
 		time = Random.Range(1f, 3f);
 	}
 	
-	public Wish (Type givenWishType, Ice.Type givenType, float givenTime) {
+	public Wish (Type givenWishType, Ice.Type givenIceType, float givenTime) {
 		wishType = givenWishType;
-		iceType = givenType;
+		iceType = givenIceType;
 		time = givenTime;
 	}
 }
