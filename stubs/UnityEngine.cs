@@ -7,7 +7,7 @@ namespace UnityEngine {
 	
 	public static class Random {
 		public static float Range (float min, float max) {
-			return min + (max - min) * System.Random.Shared.Next(int.MaxValue) / (float)(int.MaxValue - 1);
+			return min + (max - min) * System.Random.Shared.Next(int.MaxValue) / (int.MaxValue - 1);
 		}
 		
 		public static int Range (int min, int max) {
